@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Reflection;
+using System.Linq;
 
 namespace wave_01
 {
@@ -668,10 +669,11 @@ namespace wave_01
 				                    oscB[actualTime].X, 222);
 				
 				// draw the oscillations...
-				e.Graphics.DrawCurve( pnOscA, oscA, a, b, 0f);
-				e.Graphics.DrawCurve( pnOscB, oscB, a, b, 0f);
+				// Mono draws the whole array when the tension is 0, so each curve is handed only its points
+				e.Graphics.DrawCurve( pnOscA, oscA.Skip(a).Take(b + 1).ToArray(), 0f);
+				e.Graphics.DrawCurve( pnOscB, oscB.Skip(a).Take(b + 1).ToArray(), 0f);
 				// ...and the Lissajous curve
-				e.Graphics.DrawCurve( pnLissajous, lissajous, 0, actualTime, 0f );
+				e.Graphics.DrawCurve( pnLissajous, lissajous.Take(actualTime + 1).ToArray(), 0f );
 				e.Graphics.FillEllipse( brLissajous,
 				                       lissajous[actualTime].X - 3, lissajous[actualTime].Y - 3,
 				                       6, 6 );
@@ -680,8 +682,8 @@ namespace wave_01
 			{
 				// just draw the two oscillations
 				// and the complete Lissajous curve
-				e.Graphics.DrawCurve(pnOscA, oscA, 0, 397, 0f);
-				e.Graphics.DrawCurve(pnOscB, oscB, 0, 397, 0f);
+				e.Graphics.DrawCurve(pnOscA, oscA.Take(398).ToArray(), 0f);
+				e.Graphics.DrawCurve(pnOscB, oscB.Take(398).ToArray(), 0f);
 
 				// With pointsNum points there are pointsNum - 1 segments, so this draws the whole
 				// figure.
