@@ -42,8 +42,11 @@ namespace wave_01.Tests
 			int count = 0;
 			for(int i = (int)x - width / 2; i <= (int)x + width / 2; i++)
 				for(int j = (int)y - height / 2; j <= (int)y + height / 2; j++)
-					if(Math.Min(bmp.GetPixel(i, j).R, Math.Min(bmp.GetPixel(i, j).G, bmp.GetPixel(i, j).B)) < 180)
+				{
+					Color pixel = bmp.GetPixel(i, j);
+					if(Math.Min(pixel.R, Math.Min(pixel.G, pixel.B)) < 180)
 						count++;
+				}
 			return count;
 		}
 	}
