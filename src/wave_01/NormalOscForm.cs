@@ -98,6 +98,17 @@ namespace wave_01
 			{
 				components.Dispose();
 			}
+			// the pens, brush and font exist once Load has run
+			if( disposing && ( fntWrite != null ) )
+			{
+				pnHelpLine.Dispose();
+				pnOscA.Dispose();
+				pnOscB.Dispose();
+				pnResVector.Dispose();
+				pnLissajous.Dispose();
+				brLissajous.Dispose();
+				fntWrite.Dispose();
+			}
 			base.Dispose( disposing );
 		}
 
@@ -603,7 +614,9 @@ namespace wave_01
 		private void NormalOsc_Paint( object sender, PaintEventArgs e )
 		{
 			// draw main image
-			e.Graphics.DrawImage( Image.FromStream( GetType().Assembly.GetManifestResourceStream( "wave_01.Normal.bmp" ) ),originImage  );
+			using( System.IO.Stream stream = GetType().Assembly.GetManifestResourceStream( "wave_01.Normal.bmp" ) )
+			using( Image image = Image.FromStream( stream ) )
+				e.Graphics.DrawImage( image,originImage  );
 
 			// draw help lines in the image
 			e.Graphics.DrawLine( pnHelpLine, Width / 2 - 79, 17, Width / 2 + 319, 17 );
@@ -627,11 +640,11 @@ namespace wave_01
 			e.Graphics.DrawString( "-50", fntWrite, Brushes.Black, Width / 2 - 105, 160 );
 			e.Graphics.DrawString( "-100",fntWrite, Brushes.Black, Width / 2 - 108, 207 );
 			
-			e.Graphics.DrawString("100",  fntWrite, Brushes.Black, Width / 2 - 328, 235 );
-			e.Graphics.DrawString("50",   fntWrite, Brushes.Black, Width / 2 - 273, 235 );
+			e.Graphics.DrawString("-100", fntWrite, Brushes.Black, Width / 2 - 332, 235 );
+			e.Graphics.DrawString("-50",  fntWrite, Brushes.Black, Width / 2 - 277, 235 );
 			e.Graphics.DrawString("0",    fntWrite, Brushes.Black, Width / 2 - 220, 235 );
-			e.Graphics.DrawString("-50",  fntWrite, Brushes.Black, Width / 2 - 177, 235 );
-			e.Graphics.DrawString("-100", fntWrite, Brushes.Black, Width / 2 - 132, 235 );
+			e.Graphics.DrawString("50",   fntWrite, Brushes.Black, Width / 2 - 173, 235 );
+			e.Graphics.DrawString("100",  fntWrite, Brushes.Black, Width / 2 - 128, 235 );
 
 			// draw the resulting vector
 			e.Graphics.DrawLine( pnResVector, originResVector.X, originResVector.Y,

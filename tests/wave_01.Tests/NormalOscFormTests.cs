@@ -30,6 +30,10 @@ namespace wave_01.Tests
 				Bitmap bmp = Paint(form);
 				Assert.Equal(Color.FromArgb(255, 255, 255), bmp.GetPixel(form.Width / 2 + 300, 630));   // the art
 				Assert.True(Inked(bmp, lissajous[100].X, lissajous[100].Y) > 0);
+				// B's curve puts positive values right, so its right-hand line wears A's top label, "100"
+				int label = Inked(bmp, form.Width / 2 - 94, 18, 24, 16);
+				Assert.True(label > 0);
+				Assert.Equal(label, Inked(bmp, form.Width / 2 - 117, 243, 24, 16));
 			}
 		}
 
