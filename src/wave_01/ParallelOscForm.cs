@@ -188,7 +188,7 @@ namespace wave_01
 
             // Drawing waves
             Pen.Width = 1;
-            Pen.StartCap = LineCap.AnchorMask;
+            Pen.StartCap = LineCap.Flat;
             // DrawCurve needs at least two points. The traces are shown only while the timer runs,
             // and when paused only the dashed projections are drawn.
             if (waveA.getPoints().GetLength(0) > 1 && Timer.Enabled)
@@ -231,9 +231,11 @@ namespace wave_01
             if (waveAB.ToArray().GetLength(0) > 1 && Timer.Enabled)
             {
                 waveABpen.Width = 1;
-                waveABpen.EndCap = LineCap.AnchorMask;
+                waveABpen.EndCap = LineCap.Flat;
                 e.Graphics.DrawCurve(waveABpen, waveAB.ToArray());
             }
+            Pen.Dispose();
+            grayBrush.Dispose();
         }
 
         /// <summary>
@@ -304,9 +306,9 @@ namespace wave_01
             // 520 is the A + B zero line. Subtracting both values stacks them upward on screen.
             waveAB.Add(new PointF(330 + waveA.getActualTime(), 520 - waveA.getValue() - waveB.getValue()));
 
-            // When trace A reaches 30 px short of the form's width, all three traces are cleared
-            // together so they stay aligned in x.
-            if (waveA.getPoints()[waveA.getPoints().GetLength(0) - 1].X == (this.Width - 30))
+            // When trace A reaches or passes 30 px short of the form's width, all three traces are
+            // cleared together so they stay aligned in x.
+            if (waveA.getPoints()[waveA.getPoints().GetLength(0) - 1].X >= (this.Width - 30))
             {
                 waveA.reset();
                 waveB.reset();

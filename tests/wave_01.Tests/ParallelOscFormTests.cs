@@ -66,6 +66,13 @@ namespace wave_01.Tests
 				Assert.Single(waveB.getPoints());
 				Assert.Empty(waveAB);
 
+				for(int i = 0; i < 20; i++)
+					Raise(form, "Timer_Tick");
+				form.Width = 360;                                              // shrunk past A's trace at 350
+				Raise(form, "Timer_Tick");
+				Assert.Single(waveA.getPoints());
+				Assert.Empty(waveAB);
+
 				Raise(form, "Timer_Tick");
 				Get<Button>(form, "btn_Stop").PerformClick();
 				Assert.False(Get<Timer>(form, "Timer").Enabled);
