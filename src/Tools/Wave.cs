@@ -43,7 +43,7 @@ namespace Tools
         /// <summary>
         /// Direction is still 0 while these setters run, so calcValues matches no case and adds
         /// nothing while Points is still null. Points must exist before any call that can add a
-        /// point.
+        /// point, so the direction is set to Right only after it.
         /// </summary>
         public Wave(float Amplitude, float PeriodTime, float ActualTime, float StartPhase)
         {
@@ -53,6 +53,7 @@ namespace Tools
             setStartPhase(StartPhase);
             Offset = new PointF(0, 0);
             Points = new List<PointF>();
+            Direction = Right;
         }
 
         void calcValues()

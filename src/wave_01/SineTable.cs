@@ -22,7 +22,7 @@ namespace wave_01
             this.StartPhase = 0;
             this.DeltaT = 0;
             this.PointsNum = 0;
-            this.SinValues = null;
+            this.SinValues = new float[0];
             this.CosValues = null;
             this.Phases = null;
             this.Times = null;

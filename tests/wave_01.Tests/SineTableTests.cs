@@ -11,6 +11,8 @@ namespace wave_01.Tests
 			float[] samples = new SineTable(3, 2, 90, 0.5f, 2).getSineArray();
 			Assert.Equal(3f, samples[0], 4);
 			Assert.Equal(0f, samples[1], 4);
+			// a table built without settings has no samples
+			Assert.Empty(new SineTable().getSineArray());
 		}
 
 		[Fact]

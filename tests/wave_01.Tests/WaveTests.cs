@@ -68,6 +68,12 @@ namespace wave_01.Tests
 			Assert.Single(wave.getPoints());
 			Assert.Equal(0f, wave.getActualTime());
 			Near(new PointF(100, 200), wave.getPoints()[0]);
+
+			// the four-argument wave records nothing while it is built, then traces to the right
+			Wave built = new Wave(10, 1, 0, 90);
+			Assert.Empty(built.getPoints());
+			built.setActualTime(3);
+			Near(new PointF(3, -10), Last(built));
 		}
 
 		[Fact]
