@@ -67,16 +67,16 @@ namespace Tools
             // appends one point, so each setter call adds to the plotted trace.
             switch(Direction)
             {
-                case 1:
+                case Right:
                     Points.Add(new PointF(Offset.X + ActualTime,Offset.Y - Value));
                 break;
-                case 2:
+                case Left:
                     Points.Add(new PointF(Offset.X - ActualTime, Offset.Y - Value));
                     break;
-                case 3:
+                case Up:
                     Points.Add(new PointF(Offset.X - Value, Offset.Y - ActualTime));
                     break;
-                case 4:
+                case Down:
                     Points.Add(new PointF(Offset.X - Value, Offset.Y + ActualTime));
                     break;
             }
