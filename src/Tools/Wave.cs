@@ -90,8 +90,7 @@ namespace Tools
 
         public float getAmplitude()
         {
-            float result = Amplitude;
-            return result;
+            return Amplitude;
         }
 
         public void setPeriodTime(float PeriodTime)
@@ -107,8 +106,7 @@ namespace Tools
 
         public float getPeriodTime()
         {
-            float result = PeriodTime;
-            return result;
+            return PeriodTime;
         }
 
         public void setActualTime(float ActualTime)
@@ -122,8 +120,7 @@ namespace Tools
 
         public float getActualTime()
         {
-            float result = ActualTime;
-            return result;
+            return ActualTime;
         }
 
         public void setStartPhase(float StartPhase)
@@ -138,8 +135,7 @@ namespace Tools
 
         public float getStartPhase()
         {
-            float result = StartPhase;
-            return result;
+            return StartPhase;
         }
 
 
@@ -154,20 +150,17 @@ namespace Tools
 
         public PointF getOffset()
         {
-            PointF result = new PointF(this.Offset.X, this.Offset.Y);
-            return result;
+            return this.Offset;
         }
 
         public float getActualPhase()
         {
-            float result = ActualPhase;
-            return result;
+            return ActualPhase;
         }
 
         public float getValue()
         {
-            float result = Value;
-            return result;
+            return Value;
         }
 
         public PointF[] getPoints()

@@ -66,8 +66,7 @@ namespace wave_01
         }
         public float getAmplitude()
         {
-            float result = this.Amplitude;
-            return result;
+            return this.Amplitude;
         }
 
         private void setPeriodTime(float PeriodTime)
@@ -81,9 +80,7 @@ namespace wave_01
         }
         public float getPeriodTime()
         {
-            float result = 0;
-            result = this.PeriodTime;
-            return result;
+            return this.PeriodTime;
         }
         private void setStartPhase(float StartPhase)
         {
@@ -96,8 +93,7 @@ namespace wave_01
         }
         public float getStartPhase()
         {
-            float result = this.StartPhase;
-            return result;
+            return this.StartPhase;
         }
         private void setDeltaT(float deltaT)
         {
@@ -110,8 +106,7 @@ namespace wave_01
         }
         public float getDeltaT()
         {
-            float result = this.DeltaT;
-            return result;
+            return this.DeltaT;
         }
         private void setPointsNum(uint pointsNum)
         {
@@ -119,8 +114,7 @@ namespace wave_01
         }
         public float getPointsNum()
         {
-            float result = this.PointsNum;
-            return result;
+            return this.PointsNum;
         }
         public float[] getSineArray()
         {
