@@ -579,7 +579,7 @@ namespace wave_01
 			// set origins
 			originOscA = new Point(Width / 2 - 79, 117);
 			originOscB = new Point(Width / 2 - 215, 253);
-			originLissajous =  new PointF((float)(Width / 2 + 120), 452);
+			originLissajous =  new PointF(Width / 2 + 120, 452);
 			// Shares its X with originOscB and its Y with originOscA. The vector tip (oscB.X,
 			// oscA.Y) is therefore measured from both axes.
 			originResVector = new Point(Width / 2 - 215, 117);

@@ -136,10 +136,10 @@ namespace wave_01
             vectA_endPoint.X = (float)(vectA_origin.X + waveA.getAmplitude() * Math.Cos(waveA.getActualPhase()));
             // Screen Y grows downward, so the wave value is subtracted to draw positive values
             // upward.
-            vectA_endPoint.Y = (float)(vectA_origin.Y - waveA.getValue());
+            vectA_endPoint.Y = vectA_origin.Y - waveA.getValue();
 
             vectB_endPoint.X = (float)(vectB_origin.X + waveB.getAmplitude() * Math.Cos(waveB.getActualPhase()));
-            vectB_endPoint.Y = (float)(vectB_origin.Y - waveB.getValue());
+            vectB_endPoint.Y = vectB_origin.Y - waveB.getValue();
 
             // The resultant is the sum of A's and B's offsets from their own origins, placed at
             // the A + B origin.
