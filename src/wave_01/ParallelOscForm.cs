@@ -115,7 +115,7 @@ namespace wave_01
         {
             Graphics g = e.Graphics;
             Pen Pen = new Pen(Color.Black);
-            SolidBrush grayBrush = new SolidBrush(Color.Green);
+            SolidBrush dotBrush = new SolidBrush(Color.Green);
             Pen.Width = 1;
             Pen.StartCap = LineCap.ArrowAnchor;
 
@@ -211,13 +211,13 @@ namespace wave_01
                 // Draw reference Vertical line at the current time of the endpoint of Wave
                 g.DrawLine(Pen, endPointA.X, 30, endPointA.X, 670);
                 // Draw endpoint wave
-                g.FillEllipse(grayBrush, endPointA.X - 3, endPointA.Y - 3, 6, 6);
+                g.FillEllipse(dotBrush, endPointA.X - 3, endPointA.Y - 3, 6, 6);
                 // One brush is recoloured for each dot: it starts green for A, then blue for B and
                 // red for A + B.
-                grayBrush.Color = Color.Blue;
-                g.FillEllipse(grayBrush, endPointB.X - 3, endPointB.Y - 3, 6, 6);
-                grayBrush.Color = Color.Red;
-                g.FillEllipse(grayBrush, endPointAB.X - 3, endPointAB.Y - 3, 6, 6);
+                dotBrush.Color = Color.Blue;
+                g.FillEllipse(dotBrush, endPointB.X - 3, endPointB.Y - 3, 6, 6);
+                dotBrush.Color = Color.Red;
+                g.FillEllipse(dotBrush, endPointAB.X - 3, endPointAB.Y - 3, 6, 6);
             }
             else
             {
@@ -235,7 +235,7 @@ namespace wave_01
                 e.Graphics.DrawCurve(waveABpen, waveAB.ToArray());
             }
             Pen.Dispose();
-            grayBrush.Dispose();
+            dotBrush.Dispose();
         }
 
         /// <summary>
